@@ -17,7 +17,9 @@ namespace DllModelli2021
 
         public static void ApriDataBase(string Connessione)
         {
-            // Each call replaces Base with a new connection object.
+            // Each call closes an open Base and replaces it with a new connection object.
+            if (Base.State != 0)
+                Base.Close();
             Base = new ConnectionClass();
             Base.ConnectionString = Connessione;
             Base.Open("", "", "", -1);
