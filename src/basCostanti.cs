@@ -37,7 +37,7 @@ namespace DllModelli2021
                         // back unchanged, never truncated. Example: "42" with L = 5 gives "   42".
                         short differenza = checked((short) (L - Strings.Len(SS)));
                         if(differenza > 0)
-                            SS = Strings.Space(checked(L - Strings.Len(SS))) + SS;
+                            SS = Strings.Space(differenza) + SS;
                     }
                 }
             }
